@@ -57,6 +57,7 @@ namespace WebUI.Shared.Tests
 			Assert.Equal( 2, first.IndexOf( item ) );
 
 			first.RemoveAt( 2 );
+			Assert.Null( item.GetOwnerData( first ) );
 			Assert.Equal( -1, first.IndexOf( item ) );
 			Assert.Equal( 0, second.IndexOf( item ) );
 		}
