@@ -18,7 +18,7 @@ namespace Infragistics.WebUI.Shared
 		{
 			// Implementations are expected to return the license instance for this component;
 			// callers enumerating licensed components read it here rather than validating a
-			// license themselves. The shown contract does not state whether the result may be
+			// license themselves. This contract does not state whether the result may be
 			// null, so callers should not assume a value is always present.
 			get;
 		}
